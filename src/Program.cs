@@ -35,7 +35,7 @@ namespace C_Study
                 x = a / b;
                 Console.WriteLine(x);
             }
-            else if ( c == "/" || (c == ":" && b == 0 || b == 0))
+            else if ( c == "/" || (c == ":" && b == 0))
             {
                 Console.WriteLine("Ошибка! Разделить на ноль нельзя !");
             }
